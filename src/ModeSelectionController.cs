@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no members, so attaching it changes nothing.
+/// </summary>
+public class ModeSelectionController : MonoBehaviour
+{
+    
+}
