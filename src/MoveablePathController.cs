@@ -25,9 +25,16 @@ public class MoveablePathController : MonoBehaviour
         if (other.gameObject.CompareTag("Player"))
         {
             Debug.Log("Inside trgger check");
-            // Nothing here unparents it, so the vehicle stays a child after leaving.
             gpController.CurrentVehicle.transform.SetParent(gameObject.transform);
         }
 
+    }
+
+    private void OnTriggerExit(Collider other)
+    {
+        if (other.gameObject.CompareTag("Player"))
+        {
+            gpController.CurrentVehicle.transform.SetParent(null);
+        }
     }
 }
