@@ -10,7 +10,6 @@ public class FuelConsumption : MonoBehaviour
         burning = true;
     }
 
-    // Update is called once per frame
     void Update()
     {
         if (burning && FuelLeft > 0)

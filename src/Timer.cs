@@ -9,7 +9,6 @@ public class Timer : MonoBehaviour
         TimeLeft = seconds;
     }
 
-    // Update is called once per frame
     void Update()
     {
         if (TimeLeft > 0)
