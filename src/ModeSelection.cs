@@ -29,25 +29,25 @@ public class ModeSelection : MonoBehaviour
     void SelectedMode()
     {
         // A missing "Mode" key reads as 0, so free play is the default.
-        int x = PlayerPrefs.GetInt("Mode");
+        int mode = PlayerPrefs.GetInt("Mode");
        
 
         // Values outside 0 to 3 match no branch and leave every mode feature off.
-        if(x == 0)
+        if(mode == 0)
         {
            FreeMode();
             
         }
-        else if (x == 1)
+        else if (mode == 1)
         {
             TimeMode();
 
         }
-        else if (x == 2)
+        else if (mode == 2)
         {
             FuelMode();
         }
-        else if (x == 3)
+        else if (mode == 3)
         {
             NightMode();
         }
